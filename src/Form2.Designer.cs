@@ -207,7 +207,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             this.RBQ4A5.Size = new System.Drawing.Size(61, 17);
             this.RBQ4A5.TabIndex = 14;
             this.RBQ4A5.TabStop = true;
-            this.RBQ4A5.Text = "1 - 2 - 3";
+            this.RBQ4A5.Text = "3 - 2 - 1";
             this.RBQ4A5.UseVisualStyleBackColor = true;
             // 
             // GB4

@@ -48,8 +48,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             //aqui definimos as respostas das questões objetivas desse quiz e assim caso o usúario acerte ganhará um ponto
             if (RBQ4A4.Checked == true)
             {
-                // Only RBQ4A4 counts for question 4; RBQ4A3 and RBQ4A5 show the same text but
-                // score nothing.
+                // Only RBQ4A4 counts for question 4.
                 pontoQ1++;
             }
 

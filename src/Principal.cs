@@ -64,6 +64,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             // ShowDialog is modal, so this form cannot be used until the score window closes.
             // After it closes, the answers stay selected and can be resubmitted.
             formulario2.ShowDialog();
+            formulario2.Dispose();
         }
 
         private void RBQ1A1_CheckedChanged(object sender, EventArgs e)

@@ -77,7 +77,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo.Tests
                 form2.Show();
                 Func<Form, bool> mensagem = f => !(f is Form2);
 
-                // RBQ4A5 shows the same text as RBQ4A3 and scores nothing; RBQ5A4 is right
+                // RBQ4A5 is wrong and scores nothing; RBQ5A4 is right
                 Marcar(form2, "RBQ4A5");
                 Marcar(form2, "RBQ5A4");
                 AoAbrir(mensagem, f => { });
