@@ -8,19 +8,19 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
         // declaração de variaveis
         int score = 0;
         // declaração de variaveis para as pontuações obtidas nos quizes
-        int pontoQ1 = 0;
-        int pontoQ2 = 0;
+        int pontoQ4 = 0;
+        int pontoQ5 = 0;
         int total = 0;
 
         /// <summary>
-        /// v is the score carried over from the earlier screen; it is stored once and never changed
-        /// here.
+        /// pontosAnteriores is the score carried over from the earlier screen; it is stored once and
+        /// never changed here.
         /// </summary>
-        public Form2( int v)
+        public Form2(int pontosAnteriores)
         {
             InitializeComponent();
             //Igualando a variavel do construtor ao score para que possa ser enviada como parametro
-            score = v;
+            score = pontosAnteriores;
         }
 
         private void Form2_Load(object sender, EventArgs e)
@@ -42,24 +42,24 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
         {
             // Reset on every click so pressing Enviar again does not add the same answers twice;
             // total stays score plus at most 2.
-            pontoQ1 = 0;
-            pontoQ2 = 0;
+            pontoQ4 = 0;
+            pontoQ5 = 0;
 
             //aqui definimos as respostas das questões objetivas desse quiz e assim caso o usúario acerte ganhará um ponto
             if (RBQ4A4.Checked == true)
             {
                 // Only RBQ4A4 counts for question 4.
-                pontoQ1++;
+                pontoQ4++;
             }
 
             if (RBQ5A4.Checked == true)
             {
                 // Leaving a question unanswered simply scores zero for it.
-                pontoQ2++;
+                pontoQ5++;
             }
 
             // aqui faço se somatório de 3 possíveis pontuações
-            total = score + pontoQ1 + pontoQ2;
+            total = score + pontoQ4 + pontoQ5;
 
             // Aqui informo qual o score final
             MessageBox.Show("O total de pontos que você obteve nesse quiz foi de: " + total.ToString());
