@@ -46,7 +46,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             this.RBQ4A5 = new System.Windows.Forms.RadioButton();
             this.GB4 = new System.Windows.Forms.GroupBox();
             this.lblQ5PT1 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblQ5PT2 = new System.Windows.Forms.Label();
             this.lblQ5PT3 = new System.Windows.Forms.Label();
             this.RBQ5A1 = new System.Windows.Forms.RadioButton();
             this.RBQ5A2 = new System.Windows.Forms.RadioButton();
@@ -80,7 +80,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             this.lblQ4PT1.TabIndex = 2;
             this.lblQ4PT1.Text = "4) Sobre fontes de energia alternativas, correlacione as proposições aos respecti" +
     "vos termos e assinale a alternativa que contenha a ordem correta:";
-            this.lblQ4PT1.Click += new System.EventHandler(this.lblQ1PT1_Click);
+            this.lblQ4PT1.Click += new System.EventHandler(this.lblQ4PT1_Click);
             // 
             // lblQ4R1
             // 
@@ -142,7 +142,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             this.lblQ4O3.Size = new System.Drawing.Size(102, 18);
             this.lblQ4O3.TabIndex = 8;
             this.lblQ4O3.Text = "(3) Biomassa";
-            this.lblQ4O3.Click += new System.EventHandler(this.label3_Click);
+            this.lblQ4O3.Click += new System.EventHandler(this.lblQ4O3_Click);
             // 
             // lblQ4PT2
             // 
@@ -234,15 +234,15 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             this.lblQ5PT1.Text = "5) Essa fonte de energia muito utilizada no Brasil e no mundo é um minério fóssil" +
     " que, quando processado, dá origem a vários subprodutos , como a gasolina, óleo";
             // 
-            // label1
+            // lblQ5PT2
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(21, 461);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(508, 18);
-            this.label1.TabIndex = 17;
-            this.label1.Text = "diesel, querosene, além de gerar eletricidade nas usinas termoelétricas.";
+            this.lblQ5PT2.AutoSize = true;
+            this.lblQ5PT2.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblQ5PT2.Location = new System.Drawing.Point(21, 461);
+            this.lblQ5PT2.Name = "lblQ5PT2";
+            this.lblQ5PT2.Size = new System.Drawing.Size(508, 18);
+            this.lblQ5PT2.TabIndex = 17;
+            this.lblQ5PT2.Text = "diesel, querosene, além de gerar eletricidade nas usinas termoelétricas.";
             // 
             // lblQ5PT3
             // 
@@ -345,7 +345,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             this.Controls.Add(this.btnEnviar);
             this.Controls.Add(this.GB5);
             this.Controls.Add(this.lblQ5PT3);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblQ5PT2);
             this.Controls.Add(this.lblQ5PT1);
             this.Controls.Add(this.GB4);
             this.Controls.Add(this.lblQ4PT2);
@@ -387,7 +387,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
         private System.Windows.Forms.RadioButton RBQ4A5;
         private System.Windows.Forms.GroupBox GB4;
         private System.Windows.Forms.Label lblQ5PT1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblQ5PT2;
         private System.Windows.Forms.Label lblQ5PT3;
         private System.Windows.Forms.RadioButton RBQ5A1;
         private System.Windows.Forms.RadioButton RBQ5A2;

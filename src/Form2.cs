@@ -28,12 +28,12 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             
         }
 
-        private void label3_Click(object sender, EventArgs e)
+        private void lblQ4O3_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void lblQ1PT1_Click(object sender, EventArgs e)
+        private void lblQ4PT1_Click(object sender, EventArgs e)
         {
 
         }

@@ -438,7 +438,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             this.Controls.Add(this.lblQuiz);
             this.Name = "Principal";
             this.Text = "Quiz sobre Fontes de Energia";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Principal_Load);
             this.GB1.ResumeLayout(false);
             this.GB1.PerformLayout();
             this.GB2.ResumeLayout(false);

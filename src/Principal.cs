@@ -10,7 +10,7 @@ namespace Atividade_de_TPA_Projeto_Interdisciplinar_Em_Grupo
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Principal_Load(object sender, EventArgs e)
         {
 
         }
